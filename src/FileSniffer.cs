@@ -14,7 +14,7 @@ internal class FileSniffer
 
     /// <summary>
     /// Read by RandomFilename to decide whether to call Sniff. Only the private setter can change
-    /// it, and no shown code sets it.
+    /// it, and Sniff sets it once Filenames is filled.
     /// </summary>
     public bool Sniffed { get; private set; }
 
@@ -4751,6 +4751,7 @@ internal class FileSniffer
 ,"COIN.WAV"
 ,"DRUMROLL.WAV"
         };
+        Sniffed = true;
     }
 
     /// <summary>
@@ -4832,8 +4833,8 @@ internal class FileSniffer
     {
         get
         {
-            // Fills the list before the first read. Sniffed is never set to true in this type, so
-            // this check alone does not stop Sniff from running again on later reads.
+            // Fills the list before the first read. Sniff sets Sniffed, so later reads reuse the
+            // list.
             if (!Sniffed) Sniff();
             // The int overload of Random.Range excludes its upper bound, so the index runs from 0
             // to Length - 1 and never goes out of range. A list of 3 gives 0, 1 or 2. An empty
