@@ -7,7 +7,7 @@ using Xunit;
 public class FileSnifferTests
 {
     [Fact]
-    public void RandomFilenameHandsOutNamesFromTheList()
+    public void RandomFilenameGivesNonEmptyNamesThatVary()
     {
         var names = new HashSet<string>();
         for (var i = 0; i < 100; i++)
